@@ -1,0 +1,83 @@
+using System;
+using System.Windows.Forms;
+using System.Xml.Serialization;
+using System.Diagnostics.CodeAnalysis;
+using Microsoft.VisualBasic;
+using FarPoint.Win.Spread;
+using FarPoint.Win.Spread.CellType;
+using FarPoint.Win.Spread.Model;
+
+namespace WindowsApp1
+{
+    public partial class Form1
+    {
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
+        private void Button1_Click(object sender, EventArgs e)
+        {
+            int salidx;
+            int salmonid;
+            int rowidx;
+            // The active cell is saved first because the paste steps move it, and it is restored
+            // at the end.
+            salidx = fpSalary.ActiveSheet.ActiveColumnIndex;
+            salmonid = fpSalary.ActiveSheet.ActiveRowIndex;
+            rowidx = 7;
+            fpSalary.ActiveSheet.ClearSelection();
+            // Copies rows 1 to 7 of the column left of the active one; row 0 is left out. With
+            // column 2 active, column 1 rows 1–7 go to the clipboard.
+            fpSalary.ActiveSheet.AddSelection(1, salidx - 1, rowidx, 1);
+            fpSalary.ActiveSheet.ClipboardCopy();
+            // The message boxes pause between steps so the grid can be checked after the copy and
+            // after the paste.
+            Interaction.MsgBox("Nach kopieren");
+
+            fpSalary.ActiveSheet.ActiveRowIndex = 1;
+            fpSalary.ActiveSheet.ClearSelection();
+            fpSalary.ActiveSheet.AddSelection(1, salidx, rowidx, 1);
+            fpSalary.ActiveSheet.ClipboardPaste();
+            Interaction.MsgBox("Nach paste");
+
+            fpSalary.ActiveSheet.ClearSelection();
+            fpSalary.ActiveSheet.AddSelection(salmonid, salidx, 1, 1);
+            fpSalary.ActiveSheet.SetActiveCell(salmonid, salidx);
+            fpSalary.ActiveSheet.ClearSelection();
+        }
+
+        private void Button2_Click(object sender, EventArgs e)
+        {
+            int salidx;
+            int salmonid;
+            int rowidx;
+            salidx = fpSalary.ActiveSheet.ActiveColumnIndex;
+            salmonid = fpSalary.ActiveSheet.ActiveRowIndex;
+            rowidx = 7;
+            // The copy runs only when the active column is 2 or higher, so column 0 is never used
+            // as the source.
+            if (salidx > 1)
+            {
+                var selMod = new FarPoint.Win.Spread.Model.DefaultSheetSelectionModel();
+                selMod.SelectionPolicy = FarPoint.Win.Spread.Model.SelectionPolicy.MultiRange;
+                // The model is attached to the sheet before SetSelection, so the sheet's clipboard
+                // calls act on that selection.
+                fpSalary.ActiveSheet.Models.Selection = selMod;
+                selMod.SetSelection(1, salidx - 1, rowidx, 1);
+                fpSalary.ActiveSheet.ClipboardCopy();
+
+                fpSalary.ActiveSheet.ActiveRowIndex = 1;
+                selMod.SetSelection(1, salidx, rowidx, 1);
+                fpSalary.ActiveSheet.ClipboardPaste();
+
+                // Row 10 of the target column is emptied after the paste.
+                fpSalary.ActiveSheet.Cells[10, salidx].Value = "";
+                selMod.SetSelection(salmonid, salidx, 1, 1);
+
+                fpSalary.ActiveSheet.SetActiveCell(salmonid, salidx);
+                fpSalary.ActiveSheet.ClearSelection();
+            }
+        }
+    }
+}
