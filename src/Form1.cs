@@ -55,9 +55,8 @@ namespace WindowsApp1
             salidx = fpSalary.ActiveSheet.ActiveColumnIndex;
             salmonid = fpSalary.ActiveSheet.ActiveRowIndex;
             rowidx = 7;
-            // The copy runs only when the active column is 2 or higher, so column 0 is never used
-            // as the source.
-            if (salidx > 1)
+            // The copy runs only when a column stands left of the active one, to serve as the source.
+            if (salidx > 0)
             {
                 var selMod = new FarPoint.Win.Spread.Model.DefaultSheetSelectionModel();
                 selMod.SelectionPolicy = FarPoint.Win.Spread.Model.SelectionPolicy.MultiRange;
