@@ -26,6 +26,11 @@ namespace WindowsApp1
             salidx = fpSalary.ActiveSheet.ActiveColumnIndex;
             salmonid = fpSalary.ActiveSheet.ActiveRowIndex;
             rowidx = 7;
+            // The copy runs only when a column stands left of the active one, to serve as the source.
+            if (salidx <= 0)
+            {
+                return;
+            }
             fpSalary.ActiveSheet.ClearSelection();
             // Copies rows 1 to 7 of the column left of the active one; row 0 is left out. With
             // column 2 active, column 1 rows 1–7 go to the clipboard.

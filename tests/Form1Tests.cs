@@ -58,6 +58,11 @@ namespace WindowsApp1.Tests
 
                 Assert.Equal(2, Press(form, 0, 2, CopyButton));
                 Assert.Equal(CopiedColumn, Column(form, 2, 8));
+
+                // With column A active, as at the start, no column stands left of it: nothing changes.
+                var columnA = Column(form, 0, 8);
+                Assert.Equal(0, Press(form, 0, 0, CopyButton));
+                Assert.Equal(columnA, Column(form, 0, 8));
                 form.Close();
             });
         }
