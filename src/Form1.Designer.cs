@@ -167,12 +167,11 @@ namespace WindowsApp1
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var EventHandler_1 = new System.EventHandler(Button1_Click);
                 if (_Button1 is object)
-                    _Button1.Click -= EventHandler_1;
+                    _Button1.Click -= Button1_Click;
                 _Button1 = value;
                 if (_Button1 is object)
-                    _Button1.Click += EventHandler_1;
+                    _Button1.Click += Button1_Click;
             }
         }
 
@@ -187,12 +186,11 @@ namespace WindowsApp1
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var EventHandler_1 = new System.EventHandler(Button2_Click);
                 if (_Button2 is object)
-                    _Button2.Click -= EventHandler_1;
+                    _Button2.Click -= Button2_Click;
                 _Button2 = value;
                 if (_Button2 is object)
-                    _Button2.Click += EventHandler_1;
+                    _Button2.Click += Button2_Click;
             }
         }
 
